@@ -94,7 +94,7 @@ namespace Home.ObjectEditor.Presets
 			return button;
 		}
 
-		private void preset_click(Object sender, EventArgs args)
+		private void preset_click(object sender, EventArgs args)
 		{
 			this.linePicture.Visible = true;
 			this.selectButton.Enabled = true;
