@@ -18,11 +18,14 @@ namespace Home.ObjectEditor.Presets
 
 		private Button m_lastPressed;
 		private Dictionary<String, IEnumerable<Preset>> m_presets;
+		private readonly ToolTip m_featureToolTip;
 
 		public PresetSelectionForm(Dictionary<String, IEnumerable<Preset>> presets)
 		{
 			this.InitializeComponent();
 			this.m_presets = presets;
+			this.components = new Container();
+			this.m_featureToolTip = new ToolTip(this.components);
 
 			this.DisplayPresets();
 		}
@@ -131,6 +134,12 @@ namespace Home.ObjectEditor.Presets
 
 		private void DisplayFeatures(Template template)
 		{
+			//Release the last preset's feature buttons and their tips before making this one's.
+			this.m_featureToolTip.RemoveAll();
+			foreach (Control oldButton in this.featuresFlowLayout.Controls.Cast<Control>().ToArray())
+			{
+				oldButton.Dispose();
+			}
 			this.featuresFlowLayout.Controls.Clear();
 			IEnumerable<Feature> features = PresetFeatures.GetFeatures(template);
 
@@ -149,8 +158,7 @@ namespace Home.ObjectEditor.Presets
 					Image = feature.FeatureImage,
 					TabStop = false
 				};
-				var tip = new ToolTip();
-				tip.SetToolTip(button, feature.Description);
+				this.m_featureToolTip.SetToolTip(button, feature.Description);
 				button.FlatStyle = FlatStyle.Flat;
 				button.FlatAppearance.BorderSize = 0;
 				button.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.Info;
