@@ -144,7 +144,7 @@ namespace Home.ObjectEditor.Presets
 			IEnumerable<Feature> features = PresetFeatures.GetFeatures(template);
 
 			//Centre on panel.
-			Int32 margin = (Int32)(this.featuresFlowLayout.Width - features.Count() * (this.m_featureIconSize.Width + m_defaultMargin)) / 2;
+			Int32 margin = (this.featuresFlowLayout.Width - features.Count() * (this.m_featureIconSize.Width + m_defaultMargin)) / 2;
 			// The first icon's left margin centres the row. For example, width 222 with 3 icons
 			// gives (222 - 3 × (24 + 3)) / 2 = 70.
 			var padding = new Padding(m_defaultMargin);
